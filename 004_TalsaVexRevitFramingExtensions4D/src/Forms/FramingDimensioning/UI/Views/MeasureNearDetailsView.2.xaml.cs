@@ -1,0 +1,18 @@
+using System.Windows.Controls;
+
+namespace TalsaVex.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.Views
+{
+    /// <summary>
+    /// Interaction logic for MeasureNearDetailsView.xaml
+    /// </summary>
+    public partial class MeasureNearDetailsView : UserControl
+    {
+        /// <summary>
+        /// Same class name as MeasurementNearDetailsView's file but a distinct type.
+        /// </summary>
+        public MeasureNearDetailsView()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,57 @@
+using TalsaVex.CommonControls.UI.TreeConfiguration.Classes;
+using System.Text;
+using TalsaVex.Revit.FramingExtensions4D.Classes.Utils;
+using SheathingConfigurationVM = TalsaVex.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.SheathingConfigurationVM;
+
+namespace TalsaVex.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.Cnc
+{
+    /// <summary>
+    /// Вкладка настроек работы с именем/id
+    /// </summary>
+    public class ElementIdNameConfigTab : MouseMoveChangeImageTabBase
+    {
+        /// <summary>
+        /// Tab for element identification, with an English fallback caption.
+        /// </summary>
+        public ElementIdNameConfigTab()
+        {
+            TAG = "ElementIdNameConfigTab";
+            DisplayName = FramingLocalizationUtils.GetString("globalCaptionElementIdentification", "Element Identification");
+            BaseImagePath = @"pack://application:,,,/TalsaVex.Revit.FramingExtensions4D;component\Forms\PartConfiguration\Resources\Images\Tabs\CNC\";
+            BaseImageName = "CNC_Mark_Tab";
+            SetDefaultImages();
+        }
+
+        public void RefreshTabImages(SheathingConfigurationVM settings)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Вкладка настроек нанесения маркировки
+    /// </summary>
+    public class ElementNamingConfigTab : MouseMoveChangeImageTabBase
+    {
+        /// <summary>
+        /// Has the same TAG, caption and image as ElementIdNameConfigTab, so the two tabs look
+        /// identical in the window.
+        /// </summary>
+        public ElementNamingConfigTab()
+        {
+            // Shares TAG "ElementIdNameConfigTab" with ElementIdNameConfigTab, so lookups by TAG
+            // cannot tell them apart.
+            TAG = "ElementIdNameConfigTab";
+            DisplayName = FramingLocalizationUtils.GetString("globalCaptionElementIdentification", "Element Identification");
+            BaseImagePath = @"pack://application:,,,/TalsaVex.Revit.FramingExtensions4D;component\Forms\PartConfiguration\Resources\Images\Tabs\CNC\";
+            BaseImageName = "CNC_Mark_Tab";
+            SetDefaultImages();
+        }
+        /// <summary>
+        /// Takes AdvancedConfigVM, whereas ElementIdNameConfigTab takes SheathingConfigurationVM.
+        /// The body is empty.
+        /// </summary>
+        public void RefreshTabImages(Classes.CNC.ExportConfig.AdvancedConfigVM settings)
+        {
+        }
+    }
+}
