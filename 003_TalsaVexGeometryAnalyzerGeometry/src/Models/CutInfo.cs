@@ -1,0 +1,7 @@
+namespace TalsaVex.GeometryAnalyzer.Models {
+    /// <summary>
+    /// A cut found on an element.
+    /// </summary>
+    public class CutInfo {
+    }
+}

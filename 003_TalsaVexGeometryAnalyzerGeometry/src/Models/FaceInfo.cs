@@ -1,0 +1,7 @@
+namespace TalsaVex.GeometryAnalyzer.Models {
+    /// <summary>
+    /// A face found on an element.
+    /// </summary>
+    public class FaceInfo {
+    }
+}
