@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Windows;
 using TalsaVex.Common.ExtensionMethods;
-using TalsaVex.Common.ExtensionMethods.ListExtensionMethods;
 using TalsaVex.Wpf.Extensions.Base;
 using TalsaVex.Wpf.Preload;
 
