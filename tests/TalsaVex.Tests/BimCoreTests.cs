@@ -3,13 +3,16 @@ using TalsaVex.BimCore.Services.ElementProviders;
 
 namespace TalsaVex.Tests;
 
+/// <summary>
+/// An element class of the tests' own.
+/// </summary>
+internal class Wall : Element
+{
+    public Wall(Document document) : base(document) { }
+}
+
 public class BimCoreTests
 {
-    private class Wall : Element
-    {
-        public Wall(Document document) : base(document) { }
-    }
-
     [Fact]
     public void ElementsProviderOfType_GivesOnlyTheDocumentsElementsOfItsClass()
     {

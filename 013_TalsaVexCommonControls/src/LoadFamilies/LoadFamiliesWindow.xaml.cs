@@ -1,12 +1,5 @@
-using System.Windows.Forms;
-using Autodesk.Revit.DB;
-using Autodesk.Revit.UI;
-using TalsaVex.Common;
-using TalsaVex.Common.Settings;
-using TalsaVex.HelpWindow;
-using TalsaVex.Utilities;
-using TalsaVex.Utilities.FamilyUtils;
 using TalsaVex.Wpf.Preload;
+using ToolTipModlessWindow = TalsaVex.HelpWindow.ToolTipModlessWindow;
 
 namespace TalsaVex.CommonControls.LoadFamilies
 {
