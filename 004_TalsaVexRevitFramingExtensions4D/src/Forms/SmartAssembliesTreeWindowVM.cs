@@ -1,7 +1,6 @@
 using TalsaVex.CommonControls.UI.TreeConfiguration.Classes;
 using TalsaVex.CommonControls.UI.TreeConfiguration.Classes.Interfaces;
 using TalsaVex.Revit.FramingExtensions4D.Forms.SmartAssemblies.DimensioningConfig;
-using TalsaVex.Revit.FramingExtensions4D.Forms.SmartAssemblies.FileOperations;
 using TalsaVex.Wpf.Extensions.ObservableCollections;
 using Autodesk.Revit.DB;
 using Prism.Events;
