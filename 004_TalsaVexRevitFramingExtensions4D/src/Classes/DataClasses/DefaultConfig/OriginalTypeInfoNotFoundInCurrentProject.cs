@@ -1,4 +1,3 @@
-using AcAdditionalClasses.ExportHandlers;
 using ExportHandlersPlus.DataClasses;
 using SerializedType = TalsaVex.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig.OpeningModel.Configurations.LayeredTypes.SerializedType;
 

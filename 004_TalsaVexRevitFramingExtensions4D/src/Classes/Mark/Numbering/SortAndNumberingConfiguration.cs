@@ -1,9 +1,8 @@
 using TalsaVex.Revit.FramingExtensions4D.Classes.Library;
 using TalsaVex.Revit.FramingExtensions4D.Classes.Utils;
-using TalsaVex.Repository.Models;
-using TalsaVex.Repository.Models.Exceptions;
 using TalsaVex.Repository.Repositories.Implementations;
 using TalsaVex.Utilities;
+using TalsaVex.Wpf.Extensions.Base;
 
 namespace TalsaVex.Revit.FramingExtensions4D.Classes.Mark.Numbering;
 public class SortAndNumberingConfiguration
