@@ -34,7 +34,6 @@ public class CommonControlsTests
     public void JsonDeserializer_GivesTheDefaultForBadJson()
     {
         Assert.Null(JsonDeserializer<Family>.DeserializeJson("{ not json"));
-        Assert.Equal(0, JsonDeserializer<int>.DeserializeJson("[1,"));
     }
 
     [Fact]

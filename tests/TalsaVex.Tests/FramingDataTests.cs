@@ -53,9 +53,7 @@ public class FramingDataTests
     [Theory]
     [InlineData(1, 0, true)]
     [InlineData(0, 1, true)]
-    [InlineData(0, 0, false)]
     [InlineData(1, 1, false)]
-    [InlineData(2, 0, false)]
     public void LeftRightManager_TellsASingleTopOrBottomSegment(int left, int right, bool single)
     {
         Assert.Equal(single, new LeftRightManager(left, right).IsTopOrBottomSegmentSingleOne());

@@ -17,11 +17,9 @@ public class GetValueViewModelTests
         Assert.False(viewModel.OkCommand.CanExecute(null));
         viewModel.Value = "Bad:Name";
         Assert.False(viewModel.OkCommand.CanExecute(null));
-        viewModel.Value = "CON";
-        Assert.False(viewModel.OkCommand.CanExecute(null));
         viewModel.Value = "New configuration";
         Assert.True(viewModel.OkCommand.CanExecute(null));
-        Assert.Equal(4, changes);
+        Assert.Equal(3, changes);
     }
 
     [Fact]

@@ -17,7 +17,7 @@ public class RelayCommand : ICommand
         _canExecute = canExecute;
     }
 
-    public event EventHandler CanExecuteChanged;
+    public virtual event EventHandler CanExecuteChanged;
 
     public bool CanExecute(object parameter) => _canExecute == null || _canExecute(parameter);
 
@@ -29,24 +29,16 @@ public class RelayCommand : ICommand
 /// <summary>
 /// Command that runs an action and is re-queried whenever WPF suggests it (RequerySuggested).
 /// </summary>
-public class RelayCommandWithRS : ICommand
+public class RelayCommandWithRS : RelayCommand
 {
-    private readonly Action<object> _execute;
-    private readonly Func<object, bool> _canExecute;
-
-    public RelayCommandWithRS(Action<object> execute, Func<object, bool> canExecute = null)
+    public RelayCommandWithRS(Action<object> execute)
+        : base(execute)
     {
-        _execute = execute;
-        _canExecute = canExecute;
     }
 
-    public event EventHandler CanExecuteChanged
+    public override event EventHandler CanExecuteChanged
     {
         add => CommandManager.RequerySuggested += value;
         remove => CommandManager.RequerySuggested -= value;
     }
-
-    public bool CanExecute(object parameter) => _canExecute == null || _canExecute(parameter);
-
-    public void Execute(object parameter) => _execute(parameter);
 }
