@@ -69,6 +69,16 @@ public class PartConfigurationTabsTests
     }
 
     [Fact]
+    public void MarkingTab_IsToldApartFromTheIdentificationTab()
+    {
+        var identification = new ElementIdNameConfigTab();
+        var marking = new ElementNamingConfigTab();
+
+        Assert.Equal(("ElementNamingConfigTab", "Element Marking"), (marking.TAG, marking.DisplayName));
+        Assert.NotEqual(identification.TabInnerImage, marking.TabInnerImage);
+    }
+
+    [Fact]
     public void TreeConfigTabBuilder_BuildsATabFromItsSettings()
     {
         var data = new object();

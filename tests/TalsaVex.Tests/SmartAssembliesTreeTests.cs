@@ -24,6 +24,8 @@ public class SmartAssembliesTreeTests
         Assert.Equal("Smart Dimensions", Tab<SmartDimensioningTabProvider>(viewModel).DisplayName);
         Assert.Equal("OpeningsNSDC.png", Picture(Tab<OpeningsTabProvider>(viewModel).TabInnerImage));
         Assert.Equal("DimensionPrioritySide.png", Picture(Tab<DimensionPriorityTabProvider>(viewModel).TabOutterImage));
+        Assert.All(viewModel.TreeNodes.SelectMany(x => x.TabsProvider).OfType<TreeViewTabProviderBase>(),
+                   x => Assert.StartsWith("pack://application:,,,/TalsaVex.Revit.FramingExtensions4D;component", x.TabInnerImage));
     }
 
     [Fact]

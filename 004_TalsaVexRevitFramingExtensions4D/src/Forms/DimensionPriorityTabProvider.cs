@@ -71,8 +71,8 @@ namespace TalsaVex.Revit.FramingExtensions4D.Forms
                     }
                 }
                 catch { }
-                // The side picture is always a pack URI into this assembly, while the other tabs
-                // build relative paths for their inner pictures.
+                // The side picture is always a pack URI into this assembly, as are the other tabs'
+                // inner pictures.
                 TabOutterImage = @"pack://application:,,,/TalsaVex.Revit.FramingExtensions4D;component\Forms\Resources\Images\SM\TabSide\" + imagePath + ".png";
             }
             catch { }

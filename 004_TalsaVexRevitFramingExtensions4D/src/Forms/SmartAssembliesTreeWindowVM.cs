@@ -40,7 +40,7 @@ namespace TalsaVex.Revit.FramingExtensions4D.Forms
             }
             catch { }
             _sas.VisibilityMainElement.PropertyChanged += _sas.VisibilityMainElement.SettingsChangeed;
-            _sas.VisibilityMainElement.PropertyChanged += _sas.VisibilityMainElement.SettingsChangeed;
+            _sas.VisibilityMainElement.PropertyChanged += SettingsChangeed;
             _sas.MainElementSplitOnEquality.PropertyChanged += SettingsChangeed;
             // Only items already in the list are subscribed here. Items added later raise no
             // refresh.

@@ -37,7 +37,7 @@ namespace TalsaVex.Revit.FramingExtensions4D.Forms
                 }
 
                 imagePath += ".png";
-                TabInnerImage = @"..\Resources\Images\SM\Tabs\" + imagePath;
+                TabInnerImage = @"pack://application:,,,/TalsaVex.Revit.FramingExtensions4D;component\Forms\Resources\Images\SM\Tabs\" + imagePath;
             }
             catch { }
         }

@@ -33,17 +33,14 @@ namespace TalsaVex.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.Cnc
     public class ElementNamingConfigTab : MouseMoveChangeImageTabBase
     {
         /// <summary>
-        /// Has the same TAG, caption and image as ElementIdNameConfigTab, so the two tabs look
-        /// identical in the window.
+        /// Tab for element marking, with an English fallback caption.
         /// </summary>
         public ElementNamingConfigTab()
         {
-            // Shares TAG "ElementIdNameConfigTab" with ElementIdNameConfigTab, so lookups by TAG
-            // cannot tell them apart.
-            TAG = "ElementIdNameConfigTab";
-            DisplayName = FramingLocalizationUtils.GetString("globalCaptionElementIdentification", "Element Identification");
+            TAG = "ElementNamingConfigTab";
+            DisplayName = FramingLocalizationUtils.GetString("globalCaptionElementMarking", "Element Marking");
             BaseImagePath = @"pack://application:,,,/TalsaVex.Revit.FramingExtensions4D;component\Forms\PartConfiguration\Resources\Images\Tabs\CNC\";
-            BaseImageName = "CNC_Mark_Tab";
+            BaseImageName = "CNC_Naming_Tab";
             SetDefaultImages();
         }
         /// <summary>
