@@ -37,8 +37,8 @@ namespace TalsaVex.BimTreeCore.UI.ParametersSelection {
         /// <summary>
         /// DialogResult can be set only on a window shown through ShowDialog.
         /// </summary>
-        public void CloseView(bool b) {
-            DialogResult = b;
+        public void CloseView(bool dialogResult) {
+            DialogResult = dialogResult;
             ((ViewModelBase) DataContext).Close -= CloseView;
             Close();
         }

@@ -37,8 +37,8 @@ namespace TalsaVex.BimTreeCore.UI.Grouping {
         /// <summary>
         /// Setting DialogResult throws unless the window was opened with ShowDialog.
         /// </summary>
-        public void CloseView(bool b) {
-            DialogResult = b;
+        public void CloseView(bool dialogResult) {
+            DialogResult = dialogResult;
             ((ViewModelBase) DataContext).Close -= CloseView;
             Close();
         }
