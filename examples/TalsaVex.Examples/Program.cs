@@ -21,7 +21,7 @@ List<Line> Lines() => input.Select(text => text.Split(',').Select(double.Parse).
 
 switch (part)
 {
-    case "002":
+    case "TalsaVex.Geometry":
         foreach (var line in Lines().Distinct(new LineComparer()))
             Console.WriteLine($"{line.GetEndPoint(0)} - {line.GetEndPoint(1)}");
         break;
@@ -64,7 +64,7 @@ switch (part)
             Console.WriteLine($"{group.Count()} line(s) along {group.Key.Direction}");
         break;
     default:
-        Console.WriteLine("usage: TalsaVex.Examples 002|003|004|006|008|009|013|014 [input...]");
+        Console.WriteLine("usage: TalsaVex.Examples TalsaVex.Geometry|003|004|006|008|009|013|014 [input...]");
         break;
 }
 
