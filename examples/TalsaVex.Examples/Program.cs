@@ -25,7 +25,7 @@ switch (part)
         foreach (var line in Lines().Distinct(new LineComparer()))
             Console.WriteLine($"{line.GetEndPoint(0)} - {line.GetEndPoint(1)}");
         break;
-    case "003":
+    case "TalsaVex.GeometryAnalyzer":
         var collector = new CutsPrecollectorEmpty();
         collector.Cuts.AddRange(input.Select(_ => new CutInfo()));
         Console.WriteLine($"cuts: {collector.CollectPossibleCuts(null, new List<FaceInfo>()).Count}");
@@ -64,7 +64,7 @@ switch (part)
             Console.WriteLine($"{group.Count()} line(s) along {group.Key.Direction}");
         break;
     default:
-        Console.WriteLine("usage: TalsaVex.Examples TalsaVex.Geometry|003|004|006|008|009|013|014 [input...]");
+        Console.WriteLine("usage: TalsaVex.Examples TalsaVex.Geometry|TalsaVex.GeometryAnalyzer|004|006|008|009|013|014 [input...]");
         break;
 }
 
