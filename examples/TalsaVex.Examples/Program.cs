@@ -30,7 +30,7 @@ switch (part)
         collector.Cuts.AddRange(input.Select(_ => new CutInfo()));
         Console.WriteLine($"cuts: {collector.CollectPossibleCuts(null, new List<FaceInfo>()).Count}");
         break;
-    case "004":
+    case "TalsaVex.Revit.FramingExtensions4D":
         var settings = new SmartAssembliesSettingsVM();
         var tree = new SmartAssembliesTreeWindowVM(settings);
         settings.PositioningRule = Enum.Parse<DimensionPositioningRules>(input[0]);
@@ -64,7 +64,7 @@ switch (part)
             Console.WriteLine($"{group.Count()} line(s) along {group.Key.Direction}");
         break;
     default:
-        Console.WriteLine("usage: TalsaVex.Examples TalsaVex.Geometry|TalsaVex.GeometryAnalyzer|004|006|008|009|013|014 [input...]");
+        Console.WriteLine("usage: TalsaVex.Examples TalsaVex.Geometry|TalsaVex.GeometryAnalyzer|TalsaVex.Revit.FramingExtensions4D|006|008|009|013|014 [input...]");
         break;
 }
 

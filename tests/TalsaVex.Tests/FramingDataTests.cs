@@ -31,13 +31,13 @@ public class FramingDataTests
         var info = new OriginalTypeInfoNotFoundInCurrentProject(common);
         var serialized = new SerializedType { TypeName = "2x4", TypeFamilyName = "Stud", TypeUID = "u1", Width = 9 };
 
-        Assert.True(info.IsEqaulTo(serialized));
-        Assert.True(new OriginalTypeInfoNotFoundInCurrentProject(serialized).IsEqaulTo(common));
-        Assert.True(new OriginalTypeInfoNotFoundInCurrentProject("Stud", "2x4", "u1", 0, 0).IsEqaulTo(common));
-        Assert.False(info.IsEqaulTo((CommonTypeInfoBase)null));
-        Assert.False(info.IsEqaulTo((SerializedType)null));
+        Assert.True(info.IsEqualTo(serialized));
+        Assert.True(new OriginalTypeInfoNotFoundInCurrentProject(serialized).IsEqualTo(common));
+        Assert.True(new OriginalTypeInfoNotFoundInCurrentProject("Stud", "2x4", "u1", 0, 0).IsEqualTo(common));
+        Assert.False(info.IsEqualTo((CommonTypeInfoBase)null));
+        Assert.False(info.IsEqualTo((SerializedType)null));
         common.TypeUID = "u2";
-        Assert.False(info.IsEqaulTo(common));
+        Assert.False(info.IsEqualTo(common));
     }
 
     [Fact]

@@ -105,7 +105,7 @@ public class VisibilityMainElement : BindableBase
     /// <summary>
     /// Handles the element's own changes.
     /// </summary>
-    public void SettingsChangeed(object sender, PropertyChangedEventArgs e)
+    public void SettingsChanged(object sender, PropertyChangedEventArgs e)
     {
     }
 }

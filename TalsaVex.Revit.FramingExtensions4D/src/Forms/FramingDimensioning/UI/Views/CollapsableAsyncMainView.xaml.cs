@@ -89,9 +89,7 @@ public partial class CollapsableAsyncMainView : Window
     {
         // Assumes the button lives in the window template, so its templated parent is this window;
         // any other placement makes the cast throw.
-        var p = ((FrameworkElement)sender).TemplatedParent;
-        var dialog = (Window)p;
-        dialog.Close();
+        ((Window)((FrameworkElement)sender).TemplatedParent).Close();
     }
 
     /// <summary>
@@ -157,8 +155,7 @@ public partial class CollapsableAsyncMainView : Window
         {
             // Expects the button content to be a XamlImage; other content throws
             // InvalidCastException.
-            var uiElement = (FrameworkElement)((ContentControl)(Button)btn).Content;
-            var geometryItem = (XamlImage)uiElement;
+            var geometryItem = (XamlImage)((Button)btn).Content;
             geometryItem.SetResourceReference(TemplateProperty, "Icon_ArrowsRight");
         }
     }
@@ -185,16 +182,14 @@ public partial class CollapsableAsyncMainView : Window
         {
             // If this runs before the first resize, _widthOnStart is still 0.
             Width = _widthOnStart;
-            var uiElement = (FrameworkElement)((Button)sender).Content;
-            var geometryItem = (XamlImage)uiElement;
+            var geometryItem = (XamlImage)((Button)sender).Content;
             geometryItem.SetResourceReference(TemplateProperty, "Icon_ArrowsLeft");
             Title = _title;
         }
         else
         {
             Width = _widthCollapsed;
-            var uiElement = (FrameworkElement)((Button)sender).Content;
-            var geometryItem = (XamlImage)uiElement;
+            var geometryItem = (XamlImage)((Button)sender).Content;
             geometryItem.SetResourceReference(TemplateProperty, "Icon_ArrowsRight");
             // The title is cleared because the collapsed strip has no room for it.
             Title = string.Empty;

@@ -31,21 +31,21 @@ namespace TalsaVex.Revit.FramingExtensions4D.Forms
         {
             sas._eventAggregator = eventAggregator;
             _sas = sas;
-            _sas.PropertyChanged += SettingsChangeed;           
+            _sas.PropertyChanged += SettingsChanged;           
             // Any exception while subscribing here is swallowed, so the subscriptions below still
             // run.
             try
             {
-                _sas.MainElementPriorities.Priorities.ItemPropertyChanged += SettingsChangeed;
+                _sas.MainElementPriorities.Priorities.ItemPropertyChanged += SettingsChanged;
             }
             catch { }
-            _sas.VisibilityMainElement.PropertyChanged += _sas.VisibilityMainElement.SettingsChangeed;
-            _sas.VisibilityMainElement.PropertyChanged += SettingsChangeed;
-            _sas.MainElementSplitOnEquality.PropertyChanged += SettingsChangeed;
+            _sas.VisibilityMainElement.PropertyChanged += _sas.VisibilityMainElement.SettingsChanged;
+            _sas.VisibilityMainElement.PropertyChanged += SettingsChanged;
+            _sas.MainElementSplitOnEquality.PropertyChanged += SettingsChanged;
             // Only items already in the list are subscribed here. Items added later raise no
             // refresh.
-            _sas.DimesnionPrioritys.Priority.ForEach(x => { x.PropertyChanged += SettingsChangeed; });
-            _sas.DimesnionPrioritys.NotePositioningSettings.PropertyChanged += SettingsChangeed;
+            _sas.DimesnionPrioritys.Priority.ForEach(x => { x.PropertyChanged += SettingsChanged; });
+            _sas.DimesnionPrioritys.NotePositioningSettings.PropertyChanged += SettingsChanged;
             InitSmartDims();
         }
         /// <summary>
@@ -54,27 +54,20 @@ namespace TalsaVex.Revit.FramingExtensions4D.Forms
         private void InitSmartDims()
         {
             // Main geometry
-            var DeTabProvider = new CommonDimensioningInViewTabProvider();
-            var DSTabProvider = new DimensioningRulesTabProvider();
-            var SCTabProvider = new NonStandartCutsTabProvider();            
-            var HDTabProvider = new StandartCutsTabProvider();
-            var OTabProvider = new OpeningsTabProvider();
-            var JDTabProvider = new MeSlitOnEqualityTabProvider();            
-            var sdTabProvider = new SmartDimensioningTabProvider();
             {
                 var node = new TreeViewNodeProvider("Main Element Geometry", new ObservableCollectionEx<ITreeViewTabProvider>
                     {
-                        DeTabProvider,
-                        DSTabProvider,
-                        SCTabProvider,
-                        HDTabProvider,
-                        OTabProvider,
-                        JDTabProvider
+                        new CommonDimensioningInViewTabProvider(),
+                        new DimensioningRulesTabProvider(),
+                        new NonStandartCutsTabProvider(),
+                        new StandartCutsTabProvider(),
+                        new OpeningsTabProvider(),
+                        new MeSlitOnEqualityTabProvider()
                     }, "MainElementGeometry")
                 {
                     ImageResourceName = @"pack://application:,,,/TalsaVex.Revit.FramingExtensions4D;component\Forms\Resources\Images\SM\Tree\MainGeometry.png"
                 };
-                var node2 = new TreeViewNodeProvider("Smart Dimensions", new ObservableCollectionEx<ITreeViewTabProvider>() { sdTabProvider }, "SmartDimensions")
+                var node2 = new TreeViewNodeProvider("Smart Dimensions", new ObservableCollectionEx<ITreeViewTabProvider>() { new SmartDimensioningTabProvider() }, "SmartDimensions")
                 {
                     ImageResourceName = @"pack://application:,,,/TalsaVex.Revit.FramingExtensions4D;component\Forms\Resources\Images\SM\Tree\SmartDimensions.png"
                 };
@@ -86,17 +79,15 @@ namespace TalsaVex.Revit.FramingExtensions4D.Forms
             }
             // Dimensioning Priority And Notes
             {
-                var DPTabProvider = new DimensionPriorityTabProvider();
                 {
-                    var node = new TreeViewNodeProvider("Dimensioning Priority & Notes", new ObservableCollectionEx<ITreeViewTabProvider> { DPTabProvider }, "DimPriority")
+                    var node = new TreeViewNodeProvider("Dimensioning Priority & Notes", new ObservableCollectionEx<ITreeViewTabProvider> { new DimensionPriorityTabProvider() }, "DimPriority")
                     {
                         ImageResourceName = @"pack://application:,,,/TalsaVex.Revit.FramingExtensions4D;component\Forms\Resources\Images\SM\Tree\DimensioningPriority.png"
                     };
                     TreeNodes.Add(node);
                 }
-                var NPTabProvider = new NotePositioningTabProvider();
                 {
-                    var node = new TreeViewNodeProvider("Note Positioning", new ObservableCollectionEx<ITreeViewTabProvider> { NPTabProvider }, "DimPriority")
+                    var node = new TreeViewNodeProvider("Note Positioning", new ObservableCollectionEx<ITreeViewTabProvider> { new NotePositioningTabProvider() }, "DimPriority")
                     {
                         ImageResourceName = @"pack://application:,,,/TalsaVex.Revit.FramingExtensions4D;component\Forms\Resources\Images\SM\Tree\NotePositioning.png"
                     };
@@ -106,7 +97,7 @@ namespace TalsaVex.Revit.FramingExtensions4D.Forms
             }
             // The refresh runs after every node is added, because it walks TreeNodes. An earlier
             // call would skip tabs not yet added.
-            SettingsChangeed(null, null);
+            SettingsChanged(null, null);
         }
 
         /// <summary>
@@ -114,7 +105,7 @@ namespace TalsaVex.Revit.FramingExtensions4D.Forms
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        public void SettingsChangeed(object? sender, System.ComponentModel.PropertyChangedEventArgs? e)
+        public void SettingsChanged(object? sender, System.ComponentModel.PropertyChangedEventArgs? e)
         {
             try
             {

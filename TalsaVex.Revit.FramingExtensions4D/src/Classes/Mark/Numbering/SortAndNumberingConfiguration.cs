@@ -23,13 +23,13 @@ public class SortAndNumberingConfiguration
         {
             // Only the first matching entry is moved. Null entries are skipped by the
             // null-conditional check.
-            var _index = Items.FindIndex(x => x?.Item == SortAndNumberingType.SortStrConnectionsByMark);
+            var index = Items.FindIndex(x => x?.Item == SortAndNumberingType.SortStrConnectionsByMark);
             // -1 means no such item. An item that is already last needs no move.
-            if (_index != -1 && _index != Items.Count - 1)
+            if (index != -1 && index != Items.Count - 1)
             {
-                var _sortStrConnectionsByMarkItem = Items[_index];
-                Items.RemoveAt(_index);
-                Items.Add(_sortStrConnectionsByMarkItem);
+                var sortStrConnectionsByMarkItem = Items[index];
+                Items.RemoveAt(index);
+                Items.Add(sortStrConnectionsByMarkItem);
             }
         }
     }

@@ -113,7 +113,7 @@ namespace TalsaVex.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.Cnc
 
                 // Deep-copies the clicked tab's item through an XML round trip. If the copy fails
                 // or Data is not a SheetingTrimmingConfig, nothing is added.
-                if (!(Classes.Utils.ObjectCopier.CloneXML(tabsProvider.Data as SheetingTrimmingConfig) is
+                if (!(ObjectCopier.CloneXML(tabsProvider.Data as SheetingTrimmingConfig) is
                     SheetingTrimmingConfig config))
                 {
                     return;

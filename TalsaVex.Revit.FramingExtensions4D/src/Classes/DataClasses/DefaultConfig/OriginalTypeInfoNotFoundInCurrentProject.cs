@@ -66,7 +66,7 @@ public class OriginalTypeInfoNotFoundInCurrentProject
     /// <para/>true   - типоразмер соответствует
     /// <para/>false  - типоразмер не соответствует
     /// </returns>
-    public bool IsEqaulTo(CommonTypeInfoBase commonTypeInfo)=>
+    public bool IsEqualTo(CommonTypeInfoBase commonTypeInfo)=>
         commonTypeInfo is not null &&
         (commonTypeInfo.TypeName           == this.TypeName &&
         commonTypeInfo.TypeFamilyName      == this.TypeFamilyName &&
@@ -80,7 +80,7 @@ public class OriginalTypeInfoNotFoundInCurrentProject
     /// <para/>true   - типоразмер соответствует
     /// <para/>false  - типоразмер не соответствует
     /// </returns>
-    public bool IsEqaulTo(SerializedType commonTypeInfo)=>
+    public bool IsEqualTo(SerializedType commonTypeInfo)=>
         commonTypeInfo is not null &&
         (commonTypeInfo.TypeName           == this.TypeName &&
         commonTypeInfo.TypeFamilyName      == this.TypeFamilyName &&

@@ -7,9 +7,6 @@ namespace TalsaVex.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.Views
     /// </summary>
     public partial class MeasureNearDetailsView : UserControl
     {
-        /// <summary>
-        /// Same class name as MeasurementNearDetailsView's file but a distinct type.
-        /// </summary>
         public MeasureNearDetailsView()
         {
             InitializeComponent();
