@@ -8,12 +8,12 @@ namespace TalsaVex.Revit.SmartWalls.UI.InterlockSplit;
 
 public partial class InterlockSplitSettingMainView
 {
-    private bool _setlocationByMouse;
+    private bool _setLocationByMouse;
 
-    public InterlockSplitSettingMainView(bool setlocationByMouse)
+    public InterlockSplitSettingMainView(bool setLocationByMouse)
     {
         Preloader.Load();
-        _setlocationByMouse = setlocationByMouse;
+        _setLocationByMouse = setLocationByMouse;
         InitializeComponent();
         Loaded += OptionsMainView_Loaded;
         Closed += OptionsMainView_Closed;
@@ -21,7 +21,7 @@ public partial class InterlockSplitSettingMainView
 
     private void OptionsMainView_Loaded(object sender, RoutedEventArgs e)
     {
-        if (_setlocationByMouse)
+        if (_setLocationByMouse)
         {
             WindowStateSettingsHelper.SetFormLocationByMouse(this);
         }
@@ -32,10 +32,10 @@ public partial class InterlockSplitSettingMainView
     /// DialogResult can be set only on a window shown with ShowDialog. The Closed handler is
     /// removed first so the view model is not detached a second time.
     /// </summary>
-    public void CloseView(bool b)
+    public void CloseView(bool dialogResult)
     {
 
-        DialogResult = b;
+        DialogResult = dialogResult;
 
         if (DataContext is ViewModelBase viewModel)
         {

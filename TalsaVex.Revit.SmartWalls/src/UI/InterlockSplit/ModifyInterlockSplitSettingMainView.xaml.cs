@@ -8,12 +8,12 @@ namespace TalsaVex.Revit.SmartWalls.UI.InterlockSplit;
 
 public partial class ModifyInterlockSplitSettingMainView
 {
-    private bool _setlocationByMouse;
+    private bool _setLocationByMouse;
 
-    public ModifyInterlockSplitSettingMainView(bool setlocationByMouse)
+    public ModifyInterlockSplitSettingMainView(bool setLocationByMouse)
     {
         Preloader.Load();
-        _setlocationByMouse = setlocationByMouse;
+        _setLocationByMouse = setLocationByMouse;
         InitializeComponent();
         Loaded += OptionsMainView_Loaded;
         Closed += OptionsMainView_Closed;
@@ -21,7 +21,7 @@ public partial class ModifyInterlockSplitSettingMainView
 
     private void OptionsMainView_Loaded(object sender, RoutedEventArgs e)
     {
-        if (_setlocationByMouse)
+        if (_setLocationByMouse)
         {
             WindowStateSettingsHelper.SetFormLocationByMouse(this);
         }
@@ -32,10 +32,10 @@ public partial class ModifyInterlockSplitSettingMainView
     /// Setting DialogResult needs a window opened by ShowDialog. The view model is detached, then
     /// Closed is unhooked so its handler does not repeat that.
     /// </summary>
-    public void CloseView(bool b)
+    public void CloseView(bool dialogResult)
     {
 
-        DialogResult = b;
+        DialogResult = dialogResult;
 
         if (DataContext is ViewModelBase viewModel)
         {
