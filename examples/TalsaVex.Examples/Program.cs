@@ -39,7 +39,7 @@ switch (part)
             foreach (var tab in node.TabsProvider.OfType<TalsaVex.CommonControls.UI.TreeConfiguration.Classes.TreeViewTabProviderBase>())
                 Console.WriteLine($"{node.DisplayName} / {tab.DisplayName}: {Path.GetFileName(tab.TabInnerImage?.Replace('\\', '/'))}");
         break;
-    case "006":
+    case "TalsaVex.SplitExtentions":
         Console.WriteLine(new LocalizedAttributeSplitExtensions(input[0], input[1], "<", ">").Description);
         break;
     case "008":
@@ -64,7 +64,7 @@ switch (part)
             Console.WriteLine($"{group.Count()} line(s) along {group.Key.Direction}");
         break;
     default:
-        Console.WriteLine("usage: TalsaVex.Examples TalsaVex.Geometry|TalsaVex.GeometryAnalyzer|TalsaVex.Revit.FramingExtensions4D|006|008|009|013|014 [input...]");
+        Console.WriteLine("usage: TalsaVex.Examples TalsaVex.Geometry|TalsaVex.GeometryAnalyzer|TalsaVex.Revit.FramingExtensions4D|TalsaVex.SplitExtentions|008|009|013|014 [input...]");
         break;
 }
 
