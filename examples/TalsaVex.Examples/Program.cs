@@ -42,7 +42,7 @@ switch (part)
     case "TalsaVex.SplitExtentions":
         Console.WriteLine(new LocalizedAttributeSplitExtensions(input[0], input[1], "<", ">").Description);
         break;
-    case "008":
+    case "TalsaVex.ElementExtentions":
         var doc8 = new Document();
         var data = new InsertedElementData();
         var inserted = new Element(doc8);
@@ -64,7 +64,7 @@ switch (part)
             Console.WriteLine($"{group.Count()} line(s) along {group.Key.Direction}");
         break;
     default:
-        Console.WriteLine("usage: TalsaVex.Examples TalsaVex.Geometry|TalsaVex.GeometryAnalyzer|TalsaVex.Revit.FramingExtensions4D|TalsaVex.SplitExtentions|008|009|013|014 [input...]");
+        Console.WriteLine("usage: TalsaVex.Examples TalsaVex.Geometry|TalsaVex.GeometryAnalyzer|TalsaVex.Revit.FramingExtensions4D|TalsaVex.SplitExtentions|TalsaVex.ElementExtentions|009|013|014 [input...]");
         break;
 }
 
