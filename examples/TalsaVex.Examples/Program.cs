@@ -50,7 +50,7 @@ switch (part)
         data.Delete(inserted);
         Console.WriteLine($"items after deleting one: {data.Items.Count}");
         break;
-    case "009":
+    case "TalsaVex.BimCore":
         var doc9 = new Document();
         foreach (var name in input) _ = name == "line" ? new LineElement(doc9) : new Element(doc9);
         Console.WriteLine($"line elements: {new ElementsProviderOfType(typeof(LineElement)).Provide(doc9).Count}");
@@ -64,7 +64,7 @@ switch (part)
             Console.WriteLine($"{group.Count()} line(s) along {group.Key.Direction}");
         break;
     default:
-        Console.WriteLine("usage: TalsaVex.Examples TalsaVex.Geometry|TalsaVex.GeometryAnalyzer|TalsaVex.Revit.FramingExtensions4D|TalsaVex.SplitExtentions|TalsaVex.ElementExtentions|009|013|014 [input...]");
+        Console.WriteLine("usage: TalsaVex.Examples TalsaVex.Geometry|TalsaVex.GeometryAnalyzer|TalsaVex.Revit.FramingExtensions4D|TalsaVex.SplitExtentions|TalsaVex.ElementExtentions|TalsaVex.BimCore|013|014 [input...]");
         break;
 }
 
