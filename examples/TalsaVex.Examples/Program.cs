@@ -55,7 +55,7 @@ switch (part)
         foreach (var name in input) _ = name == "line" ? new LineElement(doc9) : new Element(doc9);
         Console.WriteLine($"line elements: {new ElementsProviderOfType(typeof(LineElement)).Provide(doc9).Count}");
         break;
-    case "013":
+    case "TalsaVex.CommonControls":
         var family = JsonDeserializer<Dictionary<string, int>>.DeserializeJson(input[0]);
         Console.WriteLine(family == null ? "not JSON" : JsonDeserializer<object>.Serialize(family));
         break;
@@ -64,7 +64,7 @@ switch (part)
             Console.WriteLine($"{group.Count()} line(s) along {group.Key.Direction}");
         break;
     default:
-        Console.WriteLine("usage: TalsaVex.Examples TalsaVex.Geometry|TalsaVex.GeometryAnalyzer|TalsaVex.Revit.FramingExtensions4D|TalsaVex.SplitExtentions|TalsaVex.ElementExtentions|TalsaVex.BimCore|013|014 [input...]");
+        Console.WriteLine("usage: TalsaVex.Examples TalsaVex.Geometry|TalsaVex.GeometryAnalyzer|TalsaVex.Revit.FramingExtensions4D|TalsaVex.SplitExtentions|TalsaVex.ElementExtentions|TalsaVex.BimCore|TalsaVex.CommonControls|014 [input...]");
         break;
 }
 
