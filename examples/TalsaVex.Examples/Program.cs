@@ -59,12 +59,12 @@ switch (part)
         var family = JsonDeserializer<Dictionary<string, int>>.DeserializeJson(input[0]);
         Console.WriteLine(family == null ? "not JSON" : JsonDeserializer<object>.Serialize(family));
         break;
-    case "014":
+    case "TalsaVex.Revit.FramingDimensioning":
         foreach (var group in Lines().GroupBy(x => x, new ParallelLinesDirectionEqualityComparer()))
             Console.WriteLine($"{group.Count()} line(s) along {group.Key.Direction}");
         break;
     default:
-        Console.WriteLine("usage: TalsaVex.Examples TalsaVex.Geometry|TalsaVex.GeometryAnalyzer|TalsaVex.Revit.FramingExtensions4D|TalsaVex.SplitExtentions|TalsaVex.ElementExtentions|TalsaVex.BimCore|TalsaVex.CommonControls|014 [input...]");
+        Console.WriteLine("usage: TalsaVex.Examples TalsaVex.Geometry|TalsaVex.GeometryAnalyzer|TalsaVex.Revit.FramingExtensions4D|TalsaVex.SplitExtentions|TalsaVex.ElementExtentions|TalsaVex.BimCore|TalsaVex.CommonControls|TalsaVex.Revit.FramingDimensioning [input...]");
         break;
 }
 

@@ -13,14 +13,14 @@ namespace TalsaVex.Revit.FramingDimensioning.BusinessLogic.Measure.ElementMeasur
 /// </summary>
 public class SingleElementMeasurerGeneric:IElementMeasurer<Element>
 {
-    private DocumentContainer _docH;
+    private DocumentContainer _documentContainer;
     private ElementMeasureRule _measurementRule;
     private DimensionTypesRepository _dimensionTypeProvider;
     private View _view;
-    public SingleElementMeasurerGeneric(DocumentContainer docH, ElementMeasureRule rule,
+    public SingleElementMeasurerGeneric(DocumentContainer documentContainer, ElementMeasureRule rule,
                                         DimensionTypesRepository dimensionTypeProvider, View view)
     {
-        _docH = docH;
+        _documentContainer = documentContainer;
         _measurementRule = rule;
         _dimensionTypeProvider = dimensionTypeProvider;
         _view = view;
@@ -35,11 +35,11 @@ public class SingleElementMeasurerGeneric:IElementMeasurer<Element>
             // Without a view the measurer is built from the document alone.
             if(_view is not null)
             {
-                measurer = new ElementMeasurerGeneric(_docH.UiDoc, new QuickProvider<View>(_view));
+                measurer = new ElementMeasurerGeneric(_documentContainer.UiDoc, new QuickProvider<View>(_view));
             }
             else
             {
-                measurer = new ElementMeasurerGeneric(_docH.UiDoc);
+                measurer = new ElementMeasurerGeneric(_documentContainer.UiDoc);
             }
             // The dimension type is looked up by the rule's id and must be set before measuring.
             measurer.Dimensioner.DimensionType = _dimensionTypeProvider.GetDimensionType(_measurementRule.DimensionType.Id);
