@@ -103,7 +103,7 @@ namespace Autodesk.Revit
 			{
 				if (m_weakPtr != null)
 				{
-					void* result = global::Module1.mba(m_weakPtr, 1u);
+					global::Module1.mba(m_weakPtr, 1u);
 				}
 			}
 			finally

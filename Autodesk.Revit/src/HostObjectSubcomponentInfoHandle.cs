@@ -36,7 +36,7 @@ namespace Autodesk.Revit
                 if (null != weakPtr) {
                     // The result is unused; the call runs only for its release of the weak
                     // pointer.
-                    var ptr = global::Module1.max(weakPtr, 1u);
+                    global::Module1.max(weakPtr, 1u);
                 }
             } finally {
                 // Cleared in finally so that a second Dispose, or the finalizer after a failed

@@ -24,7 +24,7 @@ namespace Autodesk.Revit
             try {
                 var weakPtr = m_weakPtr;
                 if (null != weakPtr) {
-                    var ptr = global::Module1.maw(weakPtr, 1u);
+                    global::Module1.maw(weakPtr, 1u);
                 }
             } finally {
                 m_weakPtr = null;

@@ -4,34 +4,27 @@ namespace Autodesk.Revit
     /// <summary>
     /// Proxy wp class
     /// </summary>
-    internal class IFCLevelInfoHandle : System.IDisposable
+    internal class IFCOpeningDataHandle : System.IDisposable
     {
-        ~IFCLevelInfoHandle()
+        ~IFCOpeningDataHandle()
         {
             deleteWeakPointer();
         }
 
-        /// <summary>
-        /// Throws through the validate calls if either the handle or the native object is invalid.
-        /// </summary>
-        unsafe internal IFCLevelInfo* getValidPtr()
+        unsafe internal IFCOpeningData* getValidPtr()
         {
             global::Module1.validateManagedInstance((void*)m_weakPtr);
-            var ptr = (IFCLevelInfo*)global::Module1.ptc((ProxyLink*)m_weakPtr);
+            var ptr = (IFCOpeningData*)global::Module1.ptc((ProxyLink*)m_weakPtr);
             global::Module1.validateNativeInstance((void*)ptr);
             System.GC.KeepAlive(this);
             return ptr;
         }
-        /// <summary>
-        /// The field is cleared in finally, so a release that throws still leaves the handle empty
-        /// and later calls do nothing.
-        /// </summary>
         unsafe private void deleteWeakPointer()
         {
             try {
                 var weakPtr = m_weakPtr;
                 if (null != weakPtr) {
-                    var ptr = global::Module1.mau(weakPtr, 1u);
+                    global::Module1.mav(weakPtr, 1u);
                 }
             } finally {
                 m_weakPtr = null;
@@ -54,7 +47,7 @@ namespace Autodesk.Revit
             System.GC.KeepAlive(this);
         }
         
-        unsafe private aas* m_weakPtr;
-    } // IFCLevelInfoHandle
+        unsafe private aao* m_weakPtr;
+    } // IFCOpeningDataHandle
 } // Autodesk.Revit
 #pragma warning restore 1591

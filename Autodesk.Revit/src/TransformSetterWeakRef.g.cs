@@ -3,21 +3,21 @@ using System;
 namespace Autodesk.Revit
 {
 	/// <summary>
-	/// Class that holds a weak ManagedObjectWPtr<IFCProductWrapperProxy>
+	/// Class that holds a weak ManagedObjectWPtr<IFCTransformSetterProxy>
 	/// </summary>
-	internal class ProductWrapperWeakRef : System.IDisposable
+	internal class TransformSetterWeakRef : System.IDisposable
 	{
-		private unsafe global::ProductWrapperWeakPtr* m_weakPtr = null;
+		private unsafe global::TransformSetterWeakPtr* m_weakPtr = null;
 
 		/// <summary>
 		/// Returns a validated raw C++ pointer to this object
 		/// </summary>
-		internal unsafe global::IFCAPIProductWrapper* getValidPtr()
+		internal unsafe global::IFCAPITmpTrfSetter* getValidPtr()
 		{
 			// Assert that the context is still valid
 			global::Module1.validateManagedInstance(m_weakPtr);
 			// Perform the validated cast to the wrapped type
-			global::IFCAPIProductWrapper* pObject = (global::IFCAPIProductWrapper*)(global::Module1.ptc((global::ProxyLink*)m_weakPtr));
+			global::IFCAPITmpTrfSetter* pObject = (global::IFCAPITmpTrfSetter*)(global::Module1.ptc((global::ProxyLink*)m_weakPtr));
 			// Check that the reference interior type is also valid
 			global::Module1.validateNativeInstance(pObject);
 
@@ -34,7 +34,7 @@ namespace Autodesk.Revit
 			{
 				if (m_weakPtr != null)
 				{
-					void* result = global::Module1.may(m_weakPtr, 1u);
+					global::Module1.maz(m_weakPtr, 1u);
 				}
 			}
 			finally
